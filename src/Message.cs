@@ -6,26 +6,26 @@ namespace CellMouseTrigger
 {
     public class Message
     {
-        private string sub;
-        private string sen;
-        private int siz;
+        private string subject;
+        private string sender;
+        private int size;
 
         public string Subject
         {
-            get { return sub; }
-            set { sub = value; }
+            get { return subject; }
+            set { subject = value; }
         }
 
         public string Sender
         {
-            get { return sen; }
-            set { sen = value; }
+            get { return sender; }
+            set { sender = value; }
         }
 
         public int Size
         {
-            get { return siz; }
-            set { siz = value; }
+            get { return size; }
+            set { size = value; }
         }
     }
 }
